@@ -1,0 +1,3 @@
+// Stand-in for the VR framework's UI pointer.
+namespace HurricaneVR.Framework.Core.UI;
+public class HVRUIPointer : UnityEngine.MonoBehaviour { public UnityEngine.GameObject CurrentUIElement; }
