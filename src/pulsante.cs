@@ -3,7 +3,7 @@ using UnityEngine;
 public class pulsante: MonoBehaviour
 {   [SerializeField]
     public UnityEngine.Transform puntoacuispostare;
-    private Vector3 smpuntopartenza;
+    private Vector3 puntopartenza;
     public UnityEngine.GameObject oggettodaspostare;
     private bool avantiindietro;
     private float tempospostamento;
@@ -17,7 +17,7 @@ public class pulsante: MonoBehaviour
         
         // The return point is fixed here, so going back always lands where the object stood at
         // Start.
-        smpuntopartenza =oggettodaspostare.transform.position;
+        puntopartenza =oggettodaspostare.transform.position;
 
     }
 
@@ -43,7 +43,7 @@ public class pulsante: MonoBehaviour
         else
         {
            
-            iTween.MoveTo(oggettodaspostare.gameObject, smpuntopartenza, tempospostamento);
+            iTween.MoveTo(oggettodaspostare.gameObject, puntopartenza, tempospostamento);
             avantiindietro = false;
         } 
     }
@@ -61,7 +61,7 @@ public class pulsante: MonoBehaviour
         }
         else
         {
-            iTween.MoveTo(oggettodaspostare.gameObject, smpuntopartenza, tempospostamento);
+            iTween.MoveTo(oggettodaspostare.gameObject, puntopartenza, tempospostamento);
             avantiindietro = false;
         } 
         
